@@ -1,0 +1,7 @@
+namespace FENVERIO.SIC.Abstractions.IMessageVariants
+{
+    public enum LogType
+    {
+        Information
+    }
+}

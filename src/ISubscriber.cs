@@ -1,0 +1,7 @@
+namespace FENVERIO.SIC.BrokerHub
+{
+    public interface ISubscriber<T>
+    {
+        void Receive( T message );
+    }
+}
